@@ -1,5 +1,5 @@
 // Does a LightSwitch host's part: makes a data workspace, a product, an order, and an order line for
-// each quantity given on the command line, then prints each line as read back.
+// each quantity given on the command line, prints each line as read back, then saves.
 using System;
 using System.Collections.Generic;
 using LightSwitchApplication;
@@ -22,4 +22,18 @@ for (int i = 0; i < args.Length; i++)
 foreach (OrderDetail line in lines)
 {
     Console.WriteLine($"line {line.Id}: quantity {line.Details.Properties.Quantity.Value}, product {(line.Product == product ? "linked" : "missing")}, order {(line.Order == order ? "linked" : "missing")}");
+}
+
+try
+{
+    data.SaveChanges();
+    Console.WriteLine("saved");
+}
+catch (Microsoft.LightSwitch.ValidationException e)
+{
+    Console.WriteLine("not saved:");
+    foreach (string error in e.Errors)
+    {
+        Console.WriteLine(error);
+    }
 }

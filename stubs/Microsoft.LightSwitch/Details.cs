@@ -3,6 +3,7 @@
 namespace Microsoft.LightSwitch.Details.Framework.Base
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using System.Runtime.CompilerServices;
     using Microsoft.LightSwitch.Framework;
@@ -15,6 +16,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>
     {
+        internal static readonly List<Action<TEntity, EntityValidationResultsBuilder>> Validators = new List<Action<TEntity, EntityValidationResultsBuilder>>();
         private static readonly ConditionalWeakTable<IEntityImplementation, TEntity> Entities = new ConditionalWeakTable<IEntityImplementation, TEntity>();
         private static Entry entityEntry;
         internal TEntity Entity;
@@ -45,6 +47,23 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             entry.OnValueChanged(entity);
         }
 
+        /// <summary>
+        /// Runs each property's validation, and adds the errors found unless the entity may be saved with errors.
+        /// </summary>
+        internal static void Validate(TEntity entity, List<string> errors)
+        {
+            EntityValidationResultsBuilder results = new EntityValidationResultsBuilder();
+            foreach (Action<TEntity, EntityValidationResultsBuilder> validate in Validators)
+            {
+                validate(entity, results);
+            }
+
+            if (results.Errors.Count > 0 && !entityEntry.AllowSaveWithErrors(entity))
+            {
+                errors.AddRange(results.Errors);
+            }
+        }
+
         internal static TEntity EntityOf(IEntityImplementation implementation)
         {
             return implementation != null && Entities.TryGetValue(implementation, out TEntity entity) ? entity : null;
@@ -53,11 +72,13 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public sealed class Entry
         {
             internal readonly Action<TEntity> Created;
+            internal readonly Func<TEntity, bool> AllowSaveWithErrors;
 
             // createNew is not called: the stand-in adds no entities of its own.
             public Entry(Func<EntitySet<TEntity>, TEntity> createNew, Action<TEntity> created, Func<TEntity, bool> allowSaveWithErrors)
             {
                 this.Created = created;
+                this.AllowSaveWithErrors = allowSaveWithErrors;
                 entityEntry = this;
             }
         }
@@ -159,6 +180,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
                 this.GetImplementationValue = getImplementationValue;
                 this.SetImplementationValue = setImplementationValue;
                 this.OnValueChanged = onValueChanged;
+                EntityDetails<TEntity, TDetails>.Validators.Add(validate);
             }
 
             internal abstract EntityProperty<TEntity, TDetails, T> CreateProperty(TEntity entity);

@@ -12,6 +12,7 @@ namespace Microsoft.LightSwitch.Framework
         public EntitySet(DataService dataService)
         {
             this.Details = new DetailsClass { DataService = dataService };
+            dataService.EntitySets.Add(this.Entities);
         }
 
         public DetailsClass Details { get; }
@@ -25,11 +26,15 @@ namespace Microsoft.LightSwitch.Framework
 
 namespace Microsoft.LightSwitch.Framework.Base
 {
+    using System.Collections;
+    using System.Collections.Generic;
     using Microsoft.LightSwitch.Details.Framework.Base;
     using Microsoft.LightSwitch.Framework;
 
     public abstract class DataService
     {
+        internal readonly List<IEnumerable> EntitySets = new List<IEnumerable>();
+
         protected DataService(object dataWorkspace)
         {
             this.Details = new DetailsClass { DataWorkspace = dataWorkspace };
@@ -37,13 +42,38 @@ namespace Microsoft.LightSwitch.Framework.Base
 
         public DetailsClass Details { get; }
 
+        /// <summary>
+        /// Validates every entity of this data service's entity sets, and refuses the save while one that may not be saved with errors has any.
+        /// </summary>
+        public void SaveChanges()
+        {
+            List<string> errors = new List<string>();
+            foreach (IEnumerable entitySet in this.EntitySets)
+            {
+                foreach (IValidatedEntity entity in entitySet)
+                {
+                    entity.Validate(errors);
+                }
+            }
+
+            if (errors.Count > 0)
+            {
+                throw new ValidationException(errors);
+            }
+        }
+
         public sealed class DetailsClass
         {
             public object DataWorkspace { get; internal set; }
         }
     }
 
-    public abstract class EntityObject<TEntity, TDetails>
+    internal interface IValidatedEntity
+    {
+        void Validate(List<string> errors);
+    }
+
+    public abstract class EntityObject<TEntity, TDetails> : IValidatedEntity
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>
     {
@@ -55,5 +85,10 @@ namespace Microsoft.LightSwitch.Framework.Base
         }
 
         public TDetails Details { get; internal set; }
+
+        void IValidatedEntity.Validate(List<string> errors)
+        {
+            EntityDetails<TEntity, TDetails>.Validate((TEntity)this, errors);
+        }
     }
 }

@@ -2,6 +2,7 @@
 // the types of these namespaces that the application calls, and no others.
 namespace Microsoft.LightSwitch
 {
+    using System;
     using System.Collections.Generic;
 
     public interface IApplication<TDataWorkspace>
@@ -20,6 +21,17 @@ namespace Microsoft.LightSwitch
         {
             this.Errors.Add(message);
         }
+    }
+
+    public sealed class ValidationException : Exception
+    {
+        internal ValidationException(IList<string> errors) :
+                base(string.Join(Environment.NewLine, errors))
+        {
+            this.Errors = errors;
+        }
+
+        public IList<string> Errors { get; }
     }
 }
 

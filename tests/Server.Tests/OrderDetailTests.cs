@@ -26,4 +26,19 @@ public class OrderDetailTests
         Assert.Same(loose, line.Product);
         Assert.Null(line.Order);
     }
+
+    [Fact]
+    public void SaveIsRefusedWhileALineHasAQuantityBelowOne()
+    {
+        ApplicationData data = new DataWorkspace().ApplicationData;
+        OrderDetail line = new OrderDetail(data.OrderDetails) { Id = 1, Quantity = 0 };
+        new OrderDetail { Id = 2, Quantity = 0 };
+
+        Microsoft.LightSwitch.ValidationException refusal = Assert.Throws<Microsoft.LightSwitch.ValidationException>(data.SaveChanges);
+        Assert.Equal("Quantity must be greater than zero.", refusal.Message);
+        Assert.Equal(new[] { "Quantity must be greater than zero." }, refusal.Errors);
+
+        line.Quantity = 1;
+        data.SaveChanges();
+    }
 }
